@@ -265,7 +265,7 @@ public partial class kontrol_deneme : MonoBehaviour {
       
         if (renk_deger2 == 9)
         {
-            araba2.color = new Color(0.85f, 0.64f, 0.12f, 0f);
+            araba2.color = new Color(1f, 0.55f, 0f, 0f);
             renk2_satın_al.SetActive(false);
         }
 
@@ -277,7 +277,7 @@ public partial class kontrol_deneme : MonoBehaviour {
             A.clip = sprey_ses;
             A.Play();
 
-            araba2.color = new Color(0.85f, 0.64f, 0.12f, 0f); //turuncu
+            araba2.color = new Color(1f, 0.55f, 0f, 0f); //turuncu
 
             renk_deger2_anlık = 9;
             renk1_satın_al.SetActive(false);

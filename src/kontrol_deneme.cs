@@ -697,14 +697,13 @@ public void kırmızı()
     }
 
     /// <summary>
-    /// Body index 9. The preview colour here is the value written in this method, which is not the
-    /// value Start applies for index 9.
+    /// Same flow, for body index 9.
     /// </summary>
     public void turuncu()
     {
         if (renk_deger == 9)
         {
-            araba.color = new Color(0.85f, 0.64f, 0.12f, 0.00f);
+            araba.color = new Color(1f, 0.55f, 0.00f, 0.00f);
             renk1_satın_al.SetActive(false);
         }
         else
@@ -714,7 +713,7 @@ public void kırmızı()
             audio.clip = sprey_ses;
             audio.Play();
 
-            araba.color = new Color(0.85f, 0.64f, 0.12f, 0.00f);
+            araba.color = new Color(1f, 0.55f, 0.00f, 0.00f);
             renk_deger_anlık = 9;
 
             renk1_satın_al.SetActive(true);
