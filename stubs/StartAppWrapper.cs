@@ -1,7 +1,7 @@
-using System;
-
 // Stand-in for the StartApp ad SDK's wrapper (outside code, an ad service): no ad is fetched or
 // shown; each call prints one line.
+using System;
+
 namespace StartApp
 {
     public static class StartAppWrapper
