@@ -941,11 +941,12 @@ public partial class kontrol_deneme : MonoBehaviour {
 
         spoiler_secim_hangisi();
         renkler.SetActive(false);
+        renkler2.SetActive(false);
         araba_secim_buton.SetActive(false);
         jant_secim_buton.SetActive(false);
         havalandırma_secim_buton.SetActive(false);
         eksoz_secim_buton.SetActive(false);
-        // Only the spoiler list is turned on. renkler2 and the buy buttons are not touched here.
+        // Only the spoiler list is turned on. The buy buttons are not touched here.
         spoiler_secim_buton.SetActive(true);
         jant_Renkler.SetActive(false);
 

@@ -630,6 +630,7 @@ public partial class kontrol_deneme : MonoBehaviour {
 		// this call set.
 		jant_secim_hangisi ();
 		renkler.SetActive (false);
+		renkler2.SetActive (false);
 		araba_secim_buton.SetActive (false);
 		// Of the part-selection buttons, only the wheel one stays active while this tab is open.
 		jant_secim_buton.SetActive (true);

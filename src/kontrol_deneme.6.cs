@@ -418,6 +418,7 @@ public partial class kontrol_deneme : MonoBehaviour
                 araba1_jant7_4.SetActive(false);
 
                 araba1_jant8_1.SetActive(false);
+                araba1_jant8_2.SetActive(false);
                 araba1_jant8_3.SetActive(false);
                 araba1_jant8_4.SetActive(false);
                 jant_satın_al.SetActive(false);
@@ -465,6 +466,7 @@ public partial class kontrol_deneme : MonoBehaviour
                 araba1_jant7_4.SetActive(false);
 
                 araba1_jant8_1.SetActive(false);
+                araba1_jant8_2.SetActive(false);
                 araba1_jant8_3.SetActive(false);
                 araba1_jant8_4.SetActive(false);
 
@@ -951,6 +953,7 @@ public partial class kontrol_deneme : MonoBehaviour
         // The colour and rim-colour panels are hidden so the vent options are the only section
         // content left.
         renkler.SetActive(false);
+        renkler2.SetActive(false);
         araba_secim_buton.SetActive(false);
         jant_secim_buton.SetActive(false);
         // Among the tab buttons switched here, only the vent entry stays visible.

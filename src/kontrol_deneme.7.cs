@@ -482,6 +482,7 @@ public partial class kontrol_deneme : MonoBehaviour {
         // The colour and rim-colour groups are hidden along with the other selection groups, so
         // only one customisation group is visible.
         renkler.SetActive(false);
+        renkler2.SetActive(false);
         araba_secim_buton.SetActive(false);
         jant_secim_buton.SetActive(false);
         havalandırma_secim_buton.SetActive(false);
@@ -534,6 +535,7 @@ public partial class kontrol_deneme : MonoBehaviour {
     {
         araba_secim_hangisi();
         renkler.SetActive(false);
+        renkler2.SetActive(false);
         araba_secim_buton.SetActive(true);
         jant_secim_buton.SetActive(false);
         havalandırma_secim_buton.SetActive(false);

@@ -704,6 +704,7 @@ public partial class kontrol_deneme : MonoBehaviour {
 		para = para - 2500;
 			// The colour being previewed becomes the saved colour.
 			PlayerPrefs.SetInt ("renk_deger", renk_deger_anlık);
+			renk_deger = renk_deger_anlık;
 			PlayerPrefs.SetFloat ("para", para);
 
 			renk1_satın_al.SetActive (false);
@@ -719,6 +720,7 @@ public partial class kontrol_deneme : MonoBehaviour {
 			para = para - 2500;
 			// Second colour slot, under its own key, so it does not overwrite the first colour.
 			PlayerPrefs.SetInt ("renk_deger2", renk_deger2_anlık);
+			renk_deger2 = renk_deger2_anlık;
 			PlayerPrefs.SetFloat ("para", para);
 
 			renk2_satın_al.SetActive (false);
@@ -734,6 +736,7 @@ public partial class kontrol_deneme : MonoBehaviour {
 		para = para - 2500;
 		// Rim colour is saved separately from the rim model under jant_deger.
 		PlayerPrefs.SetInt ("jant_renk_deger", jant_renk_deger_anlık);
+		jant_renk_deger = jant_renk_deger_anlık;
 		PlayerPrefs.SetFloat ("para", para);
 
 		jant_renk_satın_al.SetActive (false);

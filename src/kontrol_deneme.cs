@@ -101,11 +101,13 @@ public partial class kontrol_deneme : MonoBehaviour
         // and takes this branch once. After that it is stored as 1.
         if (ilk_oyun == 0)
         {
-            // Only the saved indexes are written here. The in-memory renk_deger, renk_deger2 and
-            // jant_renk_deger keep the values read above for the rest of this session.
+            // The default indexes are saved and also set in memory, so the palettes count them as
+            // owned in this session too. jant_renk_deger already reads 0.
             araba.color = new Color(0.17f, 0.33f, 0.66f, 0.00f);
+            renk_deger = 2;
             PlayerPrefs.SetInt("renk_deger", 2);
             araba2.color = new Color(0.77f, 0.77f, 0.77f, 0.00f);
+            renk_deger2 = 1;
             PlayerPrefs.SetInt("renk_deger2", 1);
 
             araba_jant_renk.color = new Color(0.47f, 0.47f, 0.47f, 0.00f);
@@ -393,7 +395,7 @@ public partial class kontrol_deneme : MonoBehaviour
 /// </summary>
 public void kırmızı()
     {
-        // The comparison uses the index loaded in Start, so it reflects what was saved at launch.
+        // The comparison uses the owned index, loaded in Start and updated by each purchase.
         if (renk_deger == 0)
         {
             araba.color = new Color(0.54f, 0.00f, 0.00f, 0.00f);

@@ -78,7 +78,7 @@ public class level_sistem : MonoBehaviour {
 			}
 			level_deger = 1;
 			level_yazı.text = "01";
-		} else if (para_level > 5000 && para_level <= 15000) {
+		} else if (para_level > 5000 && para_level <= 10000) {
 
 			if (level.value < 0.15f) {
 				level.value += 0.005f;
@@ -90,7 +90,7 @@ public class level_sistem : MonoBehaviour {
 			level_deger = 2;
 			level_yazı.text = "02";
 		}
-		else if (para_level > 5000 && para_level <= 15000) {
+		else if (para_level > 10000 && para_level <= 15000) {
 
 			if (level.value < 0.2f) {
 				level.value += 0.005f;
@@ -105,7 +105,7 @@ public class level_sistem : MonoBehaviour {
 
 		else if (para_level > 15000 && para_level <= 30000) {
 
-			// The band's lower bound is exclusive, so exactly 15000 still counts as level 2.
+			// The band's lower bound is exclusive, so exactly 15000 still counts as level 3.
 			if (level.value < 0.25f) {
 				level.value += 0.005f;
 			}

@@ -104,6 +104,9 @@ public class JobTests : Sahne
         Assert.Equal(7500f, PlayerPrefs.GetFloat("para"));
         Assert.Equal(4, PlayerPrefs.GetInt("renk_deger"));
         Assert.False(k.renk1_satın_al.activeSelf);
+        k.kırmızı();
+        k.sarı();
+        Assert.False(k.renk1_satın_al.activeSelf);
         k.renk_geri();
         Assert.False(k.renkler.activeSelf);
     }
@@ -124,6 +127,9 @@ public class JobTests : Sahne
         Assert.Equal(7500f, PlayerPrefs.GetFloat("para"));
         Assert.Equal(2, PlayerPrefs.GetInt("renk_deger2"));
         Assert.False(k.renk2_satın_al.activeSelf);
+        k.kırmızı2();
+        k.mavi2();
+        Assert.False(k.renk2_satın_al.activeSelf);
         k.renk2_geri();
         Assert.False(k.renkler2.activeSelf);
     }
@@ -143,6 +149,9 @@ public class JobTests : Sahne
         Assert.Equal(7500f, PlayerPrefs.GetFloat("para"));
         Assert.Equal(7, PlayerPrefs.GetInt("jant_renk_deger"));
         Assert.False(k.jant_renk_satın_al.activeSelf);
+        k.jant_beyaz();
+        k.jant_kırmızı();
+        Assert.False(k.jant_renk_satın_al.activeSelf);
         k.jant_renk_geri();
         Assert.False(k.jant_Renkler.activeSelf);
     }
@@ -152,9 +161,10 @@ public class JobTests : Sahne
     {
         kontrol_deneme k = Garaj(10000f);
 
+        k.renk2_secim();
         k.spoiler_secim();
         Assert.True(k.spoiler_secim_buton.activeSelf);
-        Assert.False(k.jant_secim_buton.activeSelf);
+        Assert.False(k.jant_secim_buton.activeSelf || k.renkler2.activeSelf);
         k.spoiler_secim_sag();
         k.spoiler_secim_sag();
         Assert.Equal(new[] { "1", "2", "3" }, Labels(k));
@@ -175,9 +185,10 @@ public class JobTests : Sahne
     {
         kontrol_deneme k = Garaj(10000f);
 
+        k.renk2_secim();
         k.jant_secim();
         Assert.True(k.jant_secim_buton.activeSelf);
-        Assert.False(k.spoiler_secim_buton.activeSelf);
+        Assert.False(k.spoiler_secim_buton.activeSelf || k.renkler2.activeSelf);
         k.jant_secim_sag();
         k.jant_secim_sag();
         Assert.True(new[] { k.araba1_jant3_1, k.araba1_jant3_2, k.araba1_jant3_3, k.araba1_jant3_4 }.All(g => g.activeSelf));
@@ -196,9 +207,10 @@ public class JobTests : Sahne
     {
         kontrol_deneme k = Garaj(10000f);
 
+        k.renk2_secim();
         k.havalandırma_secim();
         Assert.True(k.havalandırma_secim_buton.activeSelf);
-        Assert.False(k.jant_secim_buton.activeSelf);
+        Assert.False(k.jant_secim_buton.activeSelf || k.renkler2.activeSelf);
         k.havalandırma_secim_sag();
         k.havalandırma_secim_sag();
         Assert.True(k.araba1_havalandırma2.activeSelf);
@@ -217,9 +229,10 @@ public class JobTests : Sahne
         PlayerPrefs.SetInt("eksoz_kayıt_deger", 2);
         kontrol_deneme k = Garaj(10000f);
 
+        k.renk2_secim();
         k.eksoz_secim();
         Assert.True(k.eksoz_secim_buton.activeSelf);
-        Assert.False(k.jant_secim_buton.activeSelf || k.spoiler_secim_buton.activeSelf || k.renkler.activeSelf);
+        Assert.False(k.jant_secim_buton.activeSelf || k.spoiler_secim_buton.activeSelf || k.renkler.activeSelf || k.renkler2.activeSelf);
         Assert.False(k.eksoz_satın_al.activeSelf);
         k.eksoz_satın();
         Assert.Equal(2, PlayerPrefs.GetInt("eksoz_kayıt_deger"));
@@ -238,6 +251,9 @@ public class JobTests : Sahne
         Assert.True(k.araba_secim_buton.activeSelf);
         Assert.False(k.eksoz_secim_buton.activeSelf);
         Assert.Equal(new[] { "1600", "1200", "1400", "2000" }, new[] { k.power.text, k.weight.text, k.grip.text, k.shift_speed.text });
+        k.renk2_secim();
+        k.araba_secim();
+        Assert.False(k.renkler2.activeSelf);
     }
 
     [Fact]

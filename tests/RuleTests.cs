@@ -62,6 +62,10 @@ public class RuleTests : Sahne
         Assert.Equal(new Color(0.17f, 0.33f, 0.66f, 0f), k.araba.color);
         Assert.Equal(new Color(0.77f, 0.77f, 0.77f, 0f), k.araba2.color);
         Assert.Equal(new Color(0.47f, 0.47f, 0.47f, 0f), k.araba_jant_renk.color);
+        k.kırmızı();
+        Assert.True(k.renk1_satın_al.activeSelf);
+        k.kırmızı2();
+        Assert.True(k.renk2_satın_al.activeSelf);
 
         Assert.Equal(1, PlayerPrefs.GetInt("reklam_sayac"));
         Load<kontrol_deneme>("garaj");
@@ -74,7 +78,8 @@ public class RuleTests : Sahne
     [Theory]
     [InlineData(5000, "01", 0.1f)]
     [InlineData(5001, "02", 0.15f)]
-    [InlineData(15000, "02", 0.15f)]
+    [InlineData(10000, "02", 0.15f)]
+    [InlineData(15000, "03", 0.2f)]
     [InlineData(15001, "04", 0.25f)]
     [InlineData(550000, "17", 0.95f)]
     [InlineData(550001, "18", 1f)]
