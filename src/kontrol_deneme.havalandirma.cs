@@ -10,10 +10,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     {
         // Each press restarts the click from its start: stop the source, swap in the button clip,
         // then play. GetComponent expects an AudioSource on this same object.
-        AudioSource ses_kaynağı = GetComponent<AudioSource>();
-        ses_kaynağı.Stop();
-        ses_kaynağı.clip = buton_ses;
-        ses_kaynağı.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
         // Steps right through a ring of five states, 0 to 4, where 0 shows no vent and 1 to 4 show
         // the vent with that number. From 4 the ring wraps back to 0, and from 0 the next press
         // shows vent 1.
@@ -248,10 +248,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     /// </summary>
     public void havalandırma_secim_sol()
     {
-        AudioSource ses_kaynağı = GetComponent<AudioSource>();
-        ses_kaynağı.Stop();
-        ses_kaynağı.clip = buton_ses;
-        ses_kaynağı.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
 
         // From the empty state, stepping left lands on the last vent, 4, checked against the saved
         // value like every other target.
@@ -475,10 +475,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     /// </summary>
     public void eksoz_secim()
     {
-        AudioSource ses_kaynağı = GetComponent<AudioSource>();
-        ses_kaynağı.Stop();
-        ses_kaynağı.clip = buton_ses;
-        ses_kaynağı.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
         // The colour and rim-colour groups are hidden along with the other selection groups, so
         // only one customisation group is visible.
         renkler.SetActive(false);

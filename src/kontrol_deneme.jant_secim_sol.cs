@@ -940,12 +940,12 @@ public partial class kontrol_deneme : MonoBehaviour
     {
         // The click plays through this object's own AudioSource, and the clip is swapped to
         // buton_ses on each press.
-        AudioSource Ses = GetComponent<AudioSource>();
+        AudioSource audio = GetComponent<AudioSource>();
         // Stopping before the clip is swapped cuts off a click still playing from an earlier
         // press, so each press starts the sound from the beginning.
-        Ses.Stop();
-        Ses.clip = buton_ses;
-        Ses.Play();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
         // Called before the visibility changes below, so anything it sets on those same objects is
         // overwritten. In particular every purchase button ends up hidden, whatever this call did
         // to them.

@@ -25,10 +25,10 @@ public partial class kontrol_deneme : MonoBehaviour {
 
             // Stop comes before the clip swap so the spray sound restarts from the beginning on
             // every tap, even when the same clip is still playing.
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba2.color = new Color(0.18f, 0.54f, 0.34f, 0f); //yeşil
 
@@ -66,10 +66,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         else
         {
 
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
             araba2.color = new Color(1.000f, 0.84f, 0.000f, 0f);  //sarı
 
             renk_deger2_anlık = 4;
@@ -99,10 +99,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         else
         {
 
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba2.color = new Color(0.094f, 0.082f, 0.082f, 0f); //siyah
 
@@ -136,10 +136,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         else
         {
 
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba2.color = new Color(0f, 0f, 0.54f, 0f); //lacivert
 
@@ -169,10 +169,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         else
         {
 
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
 
             araba2.color = new Color(0.54f, 0, 0.54f, 0f);
@@ -204,10 +204,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         else
         {
 
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba2.color = new Color(0.47f, 0.47f, 0.47f, 0f); ; //gri
 
@@ -240,10 +240,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         else
         {
 
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba2.color = new Color(0.78f, 0.08f, 0.52f, 0f); //pembe
             renk_deger2_anlık = 8;
@@ -272,10 +272,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         else
         {
 
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba2.color = new Color(1f, 0.55f, 0f, 0f); //turuncu
 
@@ -304,10 +304,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         else
         {
 
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba2.color = new Color(0.39f, 0.58f, 0.92f, 0f); //acık mavi
 
@@ -341,10 +341,10 @@ public partial class kontrol_deneme : MonoBehaviour {
 
             // Same Stop, swap and Play order as the body colours, so each tap restarts the spray
             // sound.
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.54f, 0, 0, 0f);
             jant_renk_deger_anlık = 7;
@@ -373,10 +373,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(1.000f, 0.980f, 0.980f, 0f);
             jant_renk_deger_anlık = 1;
@@ -402,10 +402,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.25f, 0.42f, 0.88f, 0f);
             jant_renk_deger_anlık = 2;
@@ -431,10 +431,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.18f, 0.54f, 0.34f, 0f); //yeşil
             jant_renk_deger_anlık = 3;
@@ -460,10 +460,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(1.000f, 0.84f, 0.000f, 0f); //sarı
             jant_renk_deger_anlık = 4;
@@ -489,10 +489,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.094f, 0.082f, 0.082f, 0f); //siyah
             jant_renk_deger_anlık = 5;
@@ -518,10 +518,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0f, 0f, 0.54f, 0f); //lacivert
             jant_renk_deger_anlık = 11;
@@ -546,10 +546,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.54f, 0, 0.54f, 0f);
             jant_renk_deger_anlık = 6;
@@ -575,10 +575,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.470f, 0.470f, 0.470f, 0f);
             jant_renk_deger_anlık = 0;
@@ -603,10 +603,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.78f, 0.08f, 0.52f, 0f); //pembe
             jant_renk_deger_anlık = 8;
@@ -633,10 +633,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.85f, 0.64f, 0.12f, 0f);  //turuncu
             jant_renk_deger_anlık = 9;
@@ -662,10 +662,10 @@ public partial class kontrol_deneme : MonoBehaviour {
         }
         else
         {
-            AudioSource A = GetComponent<AudioSource>();
-            A.Stop();
-            A.clip = sprey_ses;
-            A.Play();
+            AudioSource audio = GetComponent<AudioSource>();
+            audio.Stop();
+            audio.clip = sprey_ses;
+            audio.Play();
 
             araba_jant_renk.color = new Color(0.39f, 0.58f, 0.92f, 0f); //acık mavi
             jant_renk_deger_anlık = 10;
@@ -689,10 +689,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     {
         // The button sound uses the same AudioSource as the spray, so this stops any spray still
         // playing.
-        AudioSource A = GetComponent<AudioSource>();
-        A.Stop();
-        A.clip = buton_ses;
-        A.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
 
         renkler.SetActive(false);
         renkler2.SetActive(false);
@@ -729,10 +729,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     /// </summary>
     public void renk2_geri()
     {
-        AudioSource A = GetComponent<AudioSource>();
-        A.Stop();
-        A.clip = buton_ses;
-        A.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
 
         renkler.SetActive(false);
         renkler2.SetActive(false);
@@ -767,10 +767,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     /// </summary>
     public void jant_renk_geri()
     {
-        AudioSource A = GetComponent<AudioSource>();
-        A.Stop();
-        A.clip = buton_ses;
-        A.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
 
         renkler.SetActive(false);
         renkler2.SetActive(false);
@@ -805,10 +805,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     /// </summary>
     public void jant_renk_secim()
     {
-        AudioSource A = GetComponent<AudioSource>();
-        A.Stop();
-        A.clip = buton_ses;
-        A.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
 
         // The three sayı texts are cleared each time a tab opens, so a number from another panel
         // is not left on screen.
@@ -856,10 +856,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     /// </summary>
     public void renk_secim()
     {
-        AudioSource A = GetComponent<AudioSource>();
-        A.Stop();
-        A.clip = buton_ses;
-        A.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
 
         sayı1.text = string.Empty;
         sayı2.text = string.Empty;
@@ -896,10 +896,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     /// </summary>
     public void renk2_secim()
     {
-        AudioSource A = GetComponent<AudioSource>();
-        A.Stop();
-        A.clip = buton_ses;
-        A.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
 
         sayı1.text = string.Empty;
         sayı2.text = string.Empty;
@@ -934,10 +934,10 @@ public partial class kontrol_deneme : MonoBehaviour {
     /// </summary>
     public void spoiler_secim()
     {
-        AudioSource A = GetComponent<AudioSource>();
-        A.Stop();
-        A.clip = buton_ses;
-        A.Play();
+        AudioSource audio = GetComponent<AudioSource>();
+        audio.Stop();
+        audio.clip = buton_ses;
+        audio.Play();
 
         spoiler_secim_hangisi();
         renkler.SetActive(false);

@@ -15,10 +15,10 @@ public partial class kontrol_deneme : MonoBehaviour {
 	public void spoiler_secim_sol(){
 		// The clip is stopped before it is swapped, so rapid presses restart the sound rather than
 		// overlap it.
-		AudioSource ca = GetComponent<AudioSource> ();
-		ca.Stop ();
-		ca.clip = buton_ses;
-		ca.Play ();
+		AudioSource audio = GetComponent<AudioSource> ();
+		audio.Stop ();
+		audio.clip = buton_ses;
+		audio.Play ();
 		if (spoiler_kayıt_deger == 0) {
 			// This overwrites the display index with the saved spoiler before the comparison. The
 			// branch still ends with the field at the target value either way: when the saved
@@ -622,10 +622,10 @@ public partial class kontrol_deneme : MonoBehaviour {
 	/// the other part buttons, and hides every buy button.
 	/// </summary>
 	public void jant_secim(){
-		AudioSource ca = GetComponent<AudioSource> ();
-		ca.Stop ();
-		ca.clip = buton_ses;
-		ca.Play ();
+		AudioSource audio = GetComponent<AudioSource> ();
+		audio.Stop ();
+		audio.clip = buton_ses;
+		audio.Play ();
 		// This runs before the buy buttons are hidden below, so all of them end up off whatever
 		// this call set.
 		jant_secim_hangisi ();
