@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// One test a job of ../shared/JOBS.md, in its order.
+// One test for each thing the game does, in the order a player meets them.
 public class JobTests : Sahne
 {
     [Fact]
